@@ -81,7 +81,7 @@ namespace DataSyncHostService {
 					else
 						ctnVersion = null;
 
-					byte[] ctnBin = localClient.getCtn(ctn.model, ctnVersion, out status);
+					byte[] ctnBin = localClient.getCtn(ctn.model, ctnVersion, ref status);
 					if (status.errorStatus != 0) {
 						logger.LogError(Resources.ErrorRetrievingCtn, null);
 						localClient.Close();
@@ -165,7 +165,7 @@ namespace DataSyncHostService {
 					// The data type read from the list entry is overwritten by the one returned
 					// with the data, and that returned value is what is sent to the central
 					// service.
-					byte[] binaryData = localClient.getExternalData(binary.cycleInfo, binary.description, out status, out dataType);
+					byte[] binaryData = localClient.getExternalData(binary.cycleInfo, binary.description, ref status, ref dataType);
 					if (status.errorStatus != 0) {
 						logger.LogError(Resources.ErrorRetrievingBinary, null);
 						localClient.Close();
@@ -311,7 +311,7 @@ namespace DataSyncHostService {
 				foreach (CycleInfo ci in Cycle2Add) {
 					StatusInformation status = new StatusInformation();
 					// The features XML returned here is the whole payload for the central insert.
-					string cycleXml = localClient.getFeatures(ci, out status);
+					string cycleXml = localClient.getFeatures(ci, ref status);
 					if (status.errorStatus != 0) {
 						logger.LogError(Resources.ErrorRetrievingCycle, null);
 						localClient.Close();

@@ -60,7 +60,7 @@ namespace DataSyncHostService
 
                 logger.LogInfo("Number of CTN File(s) to process:  " + ctns.Count);
 
-                foreach (CtnInfo ctnInfo in ctns)
+                foreach (CoreViewService.CtnInfo ctnInfo in ctns)
                 {
                     CoreViewService.StatusInformation status1 = new CoreViewService.StatusInformation();
                     String version;
@@ -73,7 +73,7 @@ namespace DataSyncHostService
                     {
                         version = null;
                     }
-                    byte[] ctn = cv.getCtn(ctnInfo.model, version, out status1);
+                    byte[] ctn = cv.getCtn(ctnInfo.model, version, ref status1);
                     // Any retrieval failure stops the whole batch, so the remaining CTNs are
                     // retried on the next sync pass rather than skipped.
                     if (status1.errorStatus != (int)enumErrorStatus.NO_ERROR)
@@ -158,7 +158,7 @@ namespace DataSyncHostService
                     CoreViewService.DataType type1 = info.dataType;
                     // type1 starts as the listed data type but is overwritten by the out
                     // parameter, so the value sent onward is what getExternalData reports.
-                    byte[] data = cv.getExternalData(info.cycleInfo, info.description, out status1, out type1);
+                    byte[] data = cv.getExternalData(info.cycleInfo, info.description, ref status1, ref type1);
                     if (status1.errorStatus != (int)enumErrorStatus.NO_ERROR)
                     {
                         logger.LogError(DataSyncResources.Properties.Resources.ErrorRetrievingBinary);
@@ -436,7 +436,7 @@ namespace DataSyncHostService
                     // The check skips re-extracting CAD when the server already has this part and
                     // version. It is the only guard against repeat uploads, apart from the
                     // duplicate message.
-                    if (centralDataServer.checkCtn(cycle.PartID, cadVersion, out status) == false)
+                    if (centralDataServer.checkCtn(cycle.PartID, cadVersion, ref status) == false)
                     {
                         logger.LogInfo("CTN Not in DataServer");
 
@@ -662,7 +662,7 @@ namespace DataSyncHostService
                 foreach (DataSyncHostService.CoreViewService.CycleInfo cycle in cycles)
                 {
                     CoreViewService.StatusInformation status1 = new CoreViewService.StatusInformation();
-                    string feature = cv.getFeatures(cycle, out status1);
+                    string feature = cv.getFeatures(cycle, ref status1);
                     // Unlike the other methods, a failure here closes both clients but continues
                     // the loop. Every later call then runs on closed channels, throws, and lands
                     // in the catch block.
