@@ -663,16 +663,13 @@ namespace DataSyncHostService
                 {
                     CoreViewService.StatusInformation status1 = new CoreViewService.StatusInformation();
                     string feature = cv.getFeatures(cycle, ref status1);
-                    // Unlike the other methods, a failure here closes both clients but continues
-                    // the loop. Every later call then runs on closed channels, throws, and lands
-                    // in the catch block.
                     if (status1.errorStatus != (int)enumErrorStatus.NO_ERROR)
                     {
                         logger.LogError(DataSyncResources.Properties.Resources.ErrorRetrievingCycle);
                         cv.Close();
                         ds.Close();
                         logger.LogExit(prefix);
-                        continue;
+                        return;
                     }
 
                     logger.LogInfo("Inserting measurement cycle for serial number " + cycle.SerialNumber +
@@ -688,7 +685,7 @@ namespace DataSyncHostService
                             cv.Close();
                             ds.Close();
                             logger.LogExit(prefix);
-                            continue;
+                            return;
                         }
                         logger.LogInfo(DataSyncResources.Properties.Resources.ExistingCycle);
                     }
