@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.ServiceModel;
+using System.Threading;
+
+namespace DataSync.Tests
+{
+    /// <summary>
+    /// The stand-in servers on loopback over a data folder of their own, and an AppDomain that
+    /// reads HostService's App.config, as the service does, for the program's own code.
+    /// </summary>
+    internal sealed class StandIns : IDisposable
+    {
+        public const string Start = "2026-12-01T10:00:00+00:00";
+
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "datasync-tests-" + Guid.NewGuid().ToString("N"));
+        private readonly List<ServiceHost> hosts;
+
+        public StandIns()
+        {
+            Directory.CreateDirectory(this.Folder);
+            this.hosts = StandInServers.Program.OpenAll(this.Folder);
+        }
+
+        public static string CycleXml(string partId, string serialNumber, string more = "")
+        {
+            return "<Cycle><PartID>" + partId + "</PartID><SerialNumber>" + serialNumber + "</SerialNumber><Start>" + Start + "</Start>" + more + "</Cycle>";
+        }
+
+        public static string CycleKey(string partId, string serialNumber)
+        {
+            return partId + "_" + serialNumber + "_20261201100000";
+        }
+
+        public string PathOf(string relative)
+        {
+            return Path.Combine(this.Folder, relative);
+        }
+
+        public void Write(string relative, string text)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(PathOf(relative)));
+            File.WriteAllText(PathOf(relative), text);
+        }
+
+        public bool Exists(string relative)
+        {
+            return File.Exists(PathOf(relative));
+        }
+
+        public string Read(string relative)
+        {
+            return File.ReadAllText(PathOf(relative));
+        }
+
+        /// <summary>
+        /// Waits up to 20 s for a file to appear, as a pass of the worker thread writes it.
+        /// </summary>
+        public bool WaitFor(string relative)
+        {
+            for (int i = 0; i < 200 && !Exists(relative); i++)
+            {
+                Thread.Sleep(100);
+            }
+            return Exists(relative);
+        }
+
+        private static AppDomain hostServiceDomain;
+
+        /// <summary>
+        /// The domain that reads HostService's App.config. It is made once and not unloaded:
+        /// Mono's unloading of a domain that used WCF can bring the process down.
+        /// </summary>
+        public static AppDomain HostServiceDomain
+        {
+            get
+            {
+                if (hostServiceDomain == null)
+                {
+                    hostServiceDomain = ProgramDomain(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HostService.exe.config"));
+                }
+                return hostServiceDomain;
+            }
+        }
+
+        public static void RunInProgram(CrossAppDomainDelegate action)
+        {
+            HostServiceDomain.DoCallBack(action);
+        }
+
+        public static AppDomain ProgramDomain(string configFile)
+        {
+            AppDomainSetup setup = new AppDomainSetup()
+            {
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+                ConfigurationFile = configFile
+            };
+            return AppDomain.CreateDomain(Path.GetFileName(configFile), null, setup);
+        }
+
+        public void Dispose()
+        {
+            foreach (ServiceHost host in this.hosts)
+            {
+                host.Close();
+            }
+            Directory.Delete(this.Folder, true);
+        }
+    }
+}
