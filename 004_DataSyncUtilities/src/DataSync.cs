@@ -143,9 +143,10 @@ namespace DataSyncUtilities
             {
                 logger.LogEnter(sLogHeader);
 
-                // Copies only the enabled flag; the timer interval and CentralCoreView in settings
-                // are not read here.
+                // Copies the enabled flag and the central server kind; the timer interval in
+                // settings is not read here.
                 this.Enabled = settings.Enabled;
+                this.CentralCoreView = settings.CentralCoreView;
 
                 // Start the thread that performs the XML processing and import it into FIS
                 if (settings.ThreadWorkerFunction != null)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.ServiceModel;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace DataSync.Tests
@@ -81,6 +82,28 @@ namespace DataSync.Tests
                     hostServiceDomain = ProgramDomain(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HostService.exe.config"));
                 }
                 return hostServiceDomain;
+            }
+        }
+
+        private static AppDomain centralCoreViewDomain;
+
+        /// <summary>
+        /// A domain whose App.config points basicCentral and wsHttpCentral at the central CoreView
+        /// stand-in, as the README says.
+        /// </summary>
+        public static AppDomain CentralCoreViewDomain
+        {
+            get
+            {
+                if (centralCoreViewDomain == null)
+                {
+                    string folder = AppDomain.CurrentDomain.BaseDirectory;
+                    string config = File.ReadAllText(Path.Combine(folder, "HostService.exe.config"));
+                    config = Regex.Replace(config, "http://localhost:8702/DataServer(.*)DataServerService.IDataServerWCFService", "http://localhost:8703/CoreView$1CoreViewService.ICoreView");
+                    File.WriteAllText(Path.Combine(folder, "HostService.CentralCoreView.config"), config);
+                    centralCoreViewDomain = ProgramDomain(Path.Combine(folder, "HostService.CentralCoreView.config"));
+                }
+                return centralCoreViewDomain;
             }
         }
 
