@@ -3,7 +3,7 @@ using System.ServiceModel;
 namespace DataSyncUtilities
 {
     /// <summary>
-    /// Exposed through WCF; callers invoke synchronize remotely.
+    /// Exposed through WCF; callers check availability and invoke synchronize remotely.
     /// </summary>
     [ServiceContract]
     public interface IDataSyncService
@@ -14,5 +14,9 @@ namespace DataSyncUtilities
         [OperationContract]
         [FaultContract(typeof(DataSyncFaults.UnknownDSFault))]
         void synchronize();
+
+        [OperationContract]
+        [FaultContract(typeof(DataSyncFaults.UnknownDSFault))]
+        bool getServiceAvailability();
     }
 }

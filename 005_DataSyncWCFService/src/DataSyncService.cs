@@ -92,5 +92,39 @@ namespace DataSyncWCFService
             }
 
         }
+
+        /// <summary>
+        /// Asks the Windows service whether it is available; a failure reaches the client as an
+        /// UnknownDSFault.
+        /// </summary>
+        public bool getServiceAvailability()
+        {
+            Type theType = System.Reflection.MethodBase.GetCurrentMethod().ReflectedType;
+            string method = string.Format(DataSyncResources.Properties.LogStrings.DataSyncAPIBaseFormat, theType != null ? theType.FullName : string.Empty,
+                System.Reflection.MethodBase.GetCurrentMethod().Name);
+
+            try
+            {
+                logger.LogEnter(method);
+                logger.LogServiceAPIEnter(method);
+
+                bool available = windowsService.getServiceAvailability();
+
+                logger.LogServiceAPIExit(method);
+                logger.LogExit(method);
+                return available;
+            }
+            catch (Exception exception)
+            {
+                string errorMessage = DataSyncResources.Properties.Resources.DataSyncErrorGettingServiceStatus;
+                logger.LogError(string.Format("{0}: {1}", errorMessage, exception.Message), null);
+                logger.LogServiceAPIExit(method);
+                logger.LogExit(method);
+
+                UnknownDSFault dsFault = new UnknownDSFault();
+                dsFault.Message = errorMessage;
+                throw new FaultException<UnknownDSFault>(dsFault);
+            }
+        }
     }
 }

@@ -1,9 +1,12 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.ServiceModel;
 using System.Threading;
 using DataSyncHostService;
+using DataSyncFaults;
 using DataSyncUtilities;
+using DataSyncWCFService;
 using Xunit;
 
 namespace DataSync.Tests
@@ -33,13 +36,32 @@ namespace DataSync.Tests
             AppDomain.CurrentDomain.SetData("workerEnded", worker.Join(10000));
         }
 
-        [Fact]
-        public void TheServiceCreatesItsSettingsSyncsAPassAndEndsItsWorkerOnStop()
+        /// <summary>
+        /// Runs the test with no Settings.config, then puts back the one the machine had.
+        /// </summary>
+        private static void WithoutSettingsFile(Action test)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(SettingsFile));
             string saved = File.Exists(SettingsFile) ? File.ReadAllText(SettingsFile) : null;
             File.Delete(SettingsFile);
             try
+            {
+                test();
+            }
+            finally
+            {
+                File.Delete(SettingsFile);
+                if (saved != null)
+                {
+                    File.WriteAllText(SettingsFile, saved);
+                }
+            }
+        }
+
+        [Fact]
+        public void TheServiceCreatesItsSettingsSyncsAPassAndEndsItsWorkerOnStop()
+        {
+            WithoutSettingsFile(() =>
             {
                 using (StandIns servers = new StandIns())
                 {
@@ -63,15 +85,46 @@ namespace DataSync.Tests
                     StandIns.RunInProgram(Stop);
                     Assert.True((bool)StandIns.HostServiceDomain.GetData("workerEnded"));
                 }
-            }
-            finally
+            });
+        }
+
+        [Fact]
+        public void TheServiceEndpointAnswersAvailabilityAndRunsAPassOnDemand()
+        {
+            WithoutSettingsFile(() =>
             {
-                File.Delete(SettingsFile);
-                if (saved != null)
+                // Disabled, the worker makes no pass of its own: only the call below moves the cycle.
+                new DataSyncFileSettings() { Enabled = false, PollingIntervalInSeconds = 1 }.SerializeToDisk(SettingsFile);
+                using (StandIns servers = new StandIns())
                 {
-                    File.WriteAllText(SettingsFile, saved);
+                    StandIns.RunInProgram(Start);
+                    try
+                    {
+                        ChannelFactory<IDataSyncService> factory = new ChannelFactory<IDataSyncService>(new BasicHttpBinding(), "http://localhost:8700/DataSync");
+                        IDataSyncService client = factory.CreateChannel();
+                        Assert.True(client.getServiceAvailability());
+
+                        servers.Write("local/cycles/c1.xml", StandIns.CycleXml("P1", "S1"));
+                        client.synchronize();
+                        factory.Close();
+                    }
+                    finally
+                    {
+                        StandIns.RunInProgram(Stop);
+                    }
+                    Assert.True(servers.Exists("dataserver/cycles/" + StandIns.CycleKey("P1", "S1") + ".xml"));
+                    Assert.True(servers.Exists("local/cycles/c1.xml.sent"));
                 }
-            }
+            });
+        }
+
+        [Fact]
+        public void ASynchronizeWithoutAStartedWorkerReachesTheCallerAsAFault()
+        {
+            DataSyncService endpoint = new DataSyncService(new MainService());
+
+            FaultException<UnknownDSFault> fault = Assert.Throws<FaultException<UnknownDSFault>>(() => endpoint.synchronize());
+            Assert.Equal("Error synchronizing DataServer", fault.Detail.Message);
         }
     }
 }
