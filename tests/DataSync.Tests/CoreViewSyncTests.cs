@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using DataSyncHostService;
 using DataSyncUtilities;
@@ -41,22 +42,11 @@ namespace DataSync.Tests
         {
             using (StandIns servers = new StandIns())
             {
-                servers.Write("local/cycles/c1.xml", StandIns.CycleXml("P1", "S1"));
-                servers.Write("local/comments/c1/a.txt", "checked by QA");
-                servers.Write("local/binaries/c1/report.pdf", "%PDF");
-                servers.Write("local/ctns/M1@B.ctn", "ctn");
+                servers.PlaceOneOfEachKind();
 
                 OnePassToTheCentralCoreView();
 
-                string key = StandIns.CycleKey("P1", "S1");
-                Assert.Equal(StandIns.CycleXml("P1", "S1"), servers.Read("coreview/cycles/" + key + ".xml"));
-                Assert.Equal("checked by QA", servers.Read("coreview/comments/" + key + "/1.txt"));
-                Assert.Equal("%PDF", servers.Read("coreview/binaries/" + key + "/report.pdf"));
-                Assert.Equal("ctn", servers.Read("coreview/ctns/M1@B.ctn"));
-                Assert.True(servers.Exists("local/cycles/c1.xml.sent"));
-                Assert.True(servers.Exists("local/comments/c1/a.txt.sent"));
-                Assert.True(servers.Exists("local/binaries/c1/report.pdf.sent"));
-                Assert.True(servers.Exists("local/ctns/M1@B.ctn.sent"));
+                servers.AssertEachKindMovedTo("coreview");
             }
         }
 
@@ -65,20 +55,12 @@ namespace DataSync.Tests
         {
             using (StandIns servers = new StandIns())
             {
-                servers.Write("local/cycles/c1.xml", StandIns.CycleXml("P1", "S1"));
-                servers.Write("local/binaries/c1/report.pdf", "%PDF");
-                servers.Write("local/ctns/M1.ctn", "ctn");
-                string key = StandIns.CycleKey("P1", "S1");
-                servers.Write("coreview/cycles/" + key + ".xml", "held");
-                servers.Write("coreview/binaries/" + key + "/report.pdf", "held");
-                servers.Write("coreview/ctns/M1.ctn", "held");
+                servers.PlaceOneOfEachKind();
+                servers.HoldAtCentral("coreview");
 
                 OnePassToTheCentralCoreView();
 
-                Assert.Equal("held", servers.Read("coreview/cycles/" + key + ".xml"));
-                Assert.True(servers.Exists("local/cycles/c1.xml.sent"));
-                Assert.True(servers.Exists("local/binaries/c1/report.pdf.sent"));
-                Assert.True(servers.Exists("local/ctns/M1.ctn.sent"));
+                servers.AssertHeldItemsCountAsSent("coreview");
             }
         }
 
@@ -87,19 +69,20 @@ namespace DataSync.Tests
         {
             using (StandIns servers = new StandIns())
             {
-                // A comment has no duplicate answer: the one on a cycle the central CoreView does
-                // not hold is refused, and the next comment waits too.
+                // A comment has no duplicate answer: the one on cycle a, which the central CoreView
+                // refuses, is refused too, and the comment on cycle b, which it holds, waits.
                 servers.Write("local/cycles/a.xml", StandIns.CycleXml("P1", ""));
-                servers.Write("local/cycles/b.xml", StandIns.CycleXml("P2", "S2"));
+                servers.Write("local/cycles/b.xml.sent", StandIns.CycleXml("P2", "S2"));
+                servers.Write("coreview/cycles/" + StandIns.CycleKey("P2", "S2") + ".xml", "held");
                 servers.Write("local/comments/a/1.txt", "first");
                 servers.Write("local/comments/b/1.txt", "second");
 
                 OnePassToTheCentralCoreView();
 
                 Assert.True(servers.Exists("local/cycles/a.xml"));
-                Assert.True(servers.Exists("local/cycles/b.xml"));
                 Assert.True(servers.Exists("local/comments/a/1.txt"));
                 Assert.True(servers.Exists("local/comments/b/1.txt"));
+                Assert.False(Directory.Exists(servers.PathOf("coreview/comments")));
             }
         }
     }

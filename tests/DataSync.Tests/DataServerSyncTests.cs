@@ -14,32 +14,16 @@ namespace DataSync.Tests
             StandIns.RunInProgram(() => new DataSyncWorker().synchronize());
         }
 
-        private static void PlaceOneOfEachKind(StandIns servers)
-        {
-            servers.Write("local/cycles/c1.xml", StandIns.CycleXml("P1", "S1"));
-            servers.Write("local/comments/c1/a.txt", "checked by QA");
-            servers.Write("local/binaries/c1/report.pdf", "%PDF");
-            servers.Write("local/ctns/M1@B.ctn", "ctn");
-        }
-
         [Fact]
         public void APassMovesEachKindToTheDataServerAndMarksItSent()
         {
             using (StandIns servers = new StandIns())
             {
-                PlaceOneOfEachKind(servers);
+                servers.PlaceOneOfEachKind();
 
                 OnePass();
 
-                string key = StandIns.CycleKey("P1", "S1");
-                Assert.Equal(StandIns.CycleXml("P1", "S1"), servers.Read("dataserver/cycles/" + key + ".xml"));
-                Assert.Equal("checked by QA", servers.Read("dataserver/comments/" + key + "/1.txt"));
-                Assert.Equal("%PDF", servers.Read("dataserver/binaries/" + key + "/report.pdf"));
-                Assert.Equal("ctn", servers.Read("dataserver/ctns/M1@B.ctn"));
-                Assert.True(servers.Exists("local/cycles/c1.xml.sent"));
-                Assert.True(servers.Exists("local/comments/c1/a.txt.sent"));
-                Assert.True(servers.Exists("local/binaries/c1/report.pdf.sent"));
-                Assert.True(servers.Exists("local/ctns/M1@B.ctn.sent"));
+                servers.AssertEachKindMovedTo("dataserver");
             }
         }
 
@@ -48,20 +32,12 @@ namespace DataSync.Tests
         {
             using (StandIns servers = new StandIns())
             {
-                PlaceOneOfEachKind(servers);
-                string key = StandIns.CycleKey("P1", "S1");
-                servers.Write("dataserver/cycles/" + key + ".xml", "held");
-                servers.Write("dataserver/binaries/" + key + "/report.pdf", "held");
-                servers.Write("dataserver/ctns/M1@B.ctn", "held");
+                servers.PlaceOneOfEachKind();
+                servers.HoldAtCentral("dataserver");
 
                 OnePass();
 
-                Assert.Equal("held", servers.Read("dataserver/cycles/" + key + ".xml"));
-                Assert.Equal("held", servers.Read("dataserver/binaries/" + key + "/report.pdf"));
-                Assert.Equal("held", servers.Read("dataserver/ctns/M1@B.ctn"));
-                Assert.True(servers.Exists("local/cycles/c1.xml.sent"));
-                Assert.True(servers.Exists("local/binaries/c1/report.pdf.sent"));
-                Assert.True(servers.Exists("local/ctns/M1@B.ctn.sent"));
+                servers.AssertHeldItemsCountAsSent("dataserver");
             }
         }
 

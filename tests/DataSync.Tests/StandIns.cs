@@ -4,6 +4,7 @@ using System.IO;
 using System.ServiceModel;
 using System.Text.RegularExpressions;
 using System.Threading;
+using Xunit;
 
 namespace DataSync.Tests
 {
@@ -53,6 +54,52 @@ namespace DataSync.Tests
         public string Read(string relative)
         {
             return File.ReadAllText(PathOf(relative));
+        }
+
+        public void PlaceOneOfEachKind()
+        {
+            Write("local/cycles/c1.xml", CycleXml("P1", "S1"));
+            Write("local/comments/c1/a.txt", "checked by QA");
+            Write("local/binaries/c1/report.pdf", "%PDF");
+            Write("local/ctns/M1@B.ctn", "ctn");
+        }
+
+        /// <summary>
+        /// Checks that what PlaceOneOfEachKind placed is stored by the central stand-in (its
+        /// subfolder named) and marked sent.
+        /// </summary>
+        public void AssertEachKindMovedTo(string central)
+        {
+            string key = CycleKey("P1", "S1");
+            Assert.Equal(CycleXml("P1", "S1"), Read(central + "/cycles/" + key + ".xml"));
+            Assert.Equal("checked by QA", Read(central + "/comments/" + key + "/1.txt"));
+            Assert.Equal("%PDF", Read(central + "/binaries/" + key + "/report.pdf"));
+            Assert.Equal("ctn", Read(central + "/ctns/M1@B.ctn"));
+            Assert.True(Exists("local/cycles/c1.xml.sent"));
+            Assert.True(Exists("local/comments/c1/a.txt.sent"));
+            Assert.True(Exists("local/binaries/c1/report.pdf.sent"));
+            Assert.True(Exists("local/ctns/M1@B.ctn.sent"));
+        }
+
+        /// <summary>
+        /// Gives the central stand-in (its subfolder named) the cycle, binary and CTN of
+        /// PlaceOneOfEachKind already, as "held".
+        /// </summary>
+        public void HoldAtCentral(string central)
+        {
+            Write(central + "/cycles/" + CycleKey("P1", "S1") + ".xml", "held");
+            Write(central + "/binaries/" + CycleKey("P1", "S1") + "/report.pdf", "held");
+            Write(central + "/ctns/M1@B.ctn", "held");
+        }
+
+        public void AssertHeldItemsCountAsSent(string central)
+        {
+            Assert.Equal("held", Read(central + "/cycles/" + CycleKey("P1", "S1") + ".xml"));
+            Assert.Equal("held", Read(central + "/binaries/" + CycleKey("P1", "S1") + "/report.pdf"));
+            Assert.Equal("held", Read(central + "/ctns/M1@B.ctn"));
+            Assert.True(Exists("local/cycles/c1.xml.sent"));
+            Assert.True(Exists("local/binaries/c1/report.pdf.sent"));
+            Assert.True(Exists("local/ctns/M1@B.ctn.sent"));
         }
 
         /// <summary>
