@@ -89,13 +89,18 @@ namespace StandInServers
             {
                 return Store.Error(DS.DataServerFaultStatus.ItemExists, Resources.CtnAlreadyInDb);
             }
-            Store.Write(Path.Combine(this.folder, "ctns", Store.CtnFileName(model, version)), binary);
+            Store.Write(CtnFile(model, version), binary);
             return new CV.StatusInformation();
         }
 
         public bool HasCtn(string model, string version)
         {
-            return File.Exists(Path.Combine(this.folder, "ctns", Store.CtnFileName(model, version)));
+            return File.Exists(CtnFile(model, version));
+        }
+
+        private string CtnFile(string model, string version)
+        {
+            return Path.Combine(this.folder, "ctns", Store.CtnFileName(model, version));
         }
 
         public void AddTheoreticalBinary(string partName, string revision, byte[] binary, string binaryName)

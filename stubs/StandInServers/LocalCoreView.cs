@@ -153,7 +153,7 @@ namespace StandInServers
 
         public byte[] getCtn(string model, string version, ref CV.StatusInformation status)
         {
-            string file = Path.Combine(this.folder, "ctns", Store.CtnFileName(model, version));
+            string file = CtnFile(model, version);
             if (!File.Exists(file))
             {
                 status = Store.Error(DS.DataServerFaultStatus.ItemNotFound, "No CTN " + Store.CtnFileName(model, version));
@@ -165,7 +165,12 @@ namespace StandInServers
 
         public void setCtnSentToMaster(CV.CtnInfo binaryToUpdate)
         {
-            MarkSent(Path.Combine(this.folder, "ctns", Store.CtnFileName(binaryToUpdate.model, binaryToUpdate.version)));
+            MarkSent(CtnFile(binaryToUpdate.model, binaryToUpdate.version));
+        }
+
+        private string CtnFile(string model, string version)
+        {
+            return Path.Combine(this.folder, "ctns", Store.CtnFileName(model, version));
         }
     }
 }
