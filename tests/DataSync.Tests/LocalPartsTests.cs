@@ -66,8 +66,12 @@ namespace DataSync.Tests
             new ServiceOptions { fileProcessingFolder = "/data/processing" }.Initialize();
             Assert.True(File.Exists(path));
 
+            // Read only: another reader may hold the file, and the folder may be read-only.
             ServiceOptions next = new ServiceOptions();
-            next.Initialize();
+            using (File.OpenRead(path))
+            {
+                next.Initialize();
+            }
             Assert.Equal("/data/processing", next.fileProcessingFolder);
         }
 

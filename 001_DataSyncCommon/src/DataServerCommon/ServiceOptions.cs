@@ -126,7 +126,7 @@ namespace DataServerCommon
                     return;
                 }
 
-                stream = new FileStream(fileName, FileMode.Open);
+                stream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
 
                 var reader = XmlDictionaryReader.CreateTextReader(stream, new XmlDictionaryReaderQuotas());
                 var ser = new DataContractSerializer(typeof(ServiceOptions));

@@ -96,7 +96,7 @@ namespace DataSyncCommon
 
                 // Reading straight after writing means a freshly created file goes through the
                 // same load path as an existing one.
-                stream = new FileStream(fileName, FileMode.Open);
+                stream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
 
                 var reader = XmlDictionaryReader.CreateTextReader(stream, new XmlDictionaryReaderQuotas());
                 var ser = new DataContractSerializer(typeof(DataSyncLoggerOptions));
