@@ -88,11 +88,12 @@ namespace VODMetadata
                     indexNoNormals = 0;
 
                 VertexLocation vertexLocation;
+                VertexLocations.Clear();
 
                 foreach (string line in objData)
                 {
-                    // An empty line throws here, and the catch below rethrows it unchanged.
-                    var firstChar = line[0];
+                    // An empty line gives '\0', which no case matches.
+                    var firstChar = line.FirstOrDefault();
 
                     switch (firstChar)
                     {
@@ -115,16 +116,17 @@ namespace VODMetadata
                             // corner in order, so triangle k gets positions 3k, 3k+1 and 3k+2.
                             VertexLocations[firstIdx - 1].Locations.Add(count++);
 
+                            // Each later vertex index runs from the space after the previous
+                            // corner's normal index up to its own "//".
                             var secondIndex = line.IndexOf("//", firstIndex + 2, StringComparison.Ordinal);
                             var length0 = line.IndexOf(" ", secondIndex + 2, StringComparison.Ordinal) - (secondIndex + 2);
-                            var secondIdx = Convert.ToInt32((line.Substring(secondIndex + 2, length0)));
+                            var secondStart = line.IndexOf(" ", firstIndex + 2, StringComparison.Ordinal) + 1;
+                            var secondIdx = Convert.ToInt32((line.Substring(secondStart, secondIndex - secondStart)));
                             VertexLocations[secondIdx - 1].Locations.Add(count++);
 
                             var thirdIndex = line.IndexOf("//", secondIndex + 2 + length0, StringComparison.Ordinal);
-                            // The third number runs to the end of the line, so trailing whitespace
-                            // makes Convert.ToInt32 throw.
-                            var length = line.Count() - (thirdIndex + 2);
-                            var thirdIdx = Convert.ToInt32((line.Substring(thirdIndex + 2, length)));
+                            var length = thirdIndex - (secondIndex + 3 + length0);
+                            var thirdIdx = Convert.ToInt32((line.Substring(secondIndex + 3 + length0, length)));
                             VertexLocations[thirdIdx - 1].Locations.Add(count++);
 
                             break;

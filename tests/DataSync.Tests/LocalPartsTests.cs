@@ -26,7 +26,7 @@ namespace DataSync.Tests
             List<string> obj = new List<string>
             {
                 "v 0 0 0", "v 1 0 0", "vn 0 0 1", "v 0 1 0",
-                "f 1//1 2//2 3//3", "f 3//3 2//2 1//1"
+                "f 1//1 2//1 3//1", "", "f 3//1 2//1 1//1"
             };
 
             string json = new MetadataGenerator().gnenerateOBJMetadata(obj);
