@@ -8,6 +8,7 @@
 // and answers an item it already holds with the text that the sync code takes for a duplicate.
 using System;
 using System.IO;
+using System.Linq;
 using System.ServiceModel;
 using System.Xml;
 using DataSyncResources.Properties;
@@ -19,12 +20,12 @@ namespace StandInServers
     public class CentralStore
     {
         private readonly string folder;
-        private readonly string duplicateCycle;
+        private readonly string duplicateItem;
 
-        public CentralStore(string folder, string duplicateCycle)
+        public CentralStore(string folder, string duplicateItem)
         {
             this.folder = folder;
-            this.duplicateCycle = duplicateCycle;
+            this.duplicateItem = duplicateItem;
         }
 
         private string CycleFile(string key)
@@ -50,7 +51,7 @@ namespace StandInServers
             string file = CycleFile(Store.CycleKey(cycle));
             if (File.Exists(file))
             {
-                return Store.Error(DS.DataServerFaultStatus.ItemExists, this.duplicateCycle);
+                return Store.Error(DS.DataServerFaultStatus.ItemExists, this.duplicateItem);
             }
             Store.Write(file, System.Text.Encoding.UTF8.GetBytes(completeCycleXml));
             return new CV.StatusInformation();
@@ -63,6 +64,10 @@ namespace StandInServers
                 return Store.Error(DS.DataServerFaultStatus.ItemNotFound, "No cycle " + cycleKey);
             }
             string comments = Path.Combine(this.folder, "comments", cycleKey);
+            if (Directory.Exists(comments) && Directory.GetFiles(comments).Any(file => File.ReadAllText(file) == comment))
+            {
+                return Store.Error(DS.DataServerFaultStatus.ItemExists, this.duplicateItem);
+            }
             int number = Directory.Exists(comments) ? Directory.GetFiles(comments).Length + 1 : 1;
             Store.Write(Path.Combine(comments, number + ".txt"), System.Text.Encoding.UTF8.GetBytes(comment));
             return new CV.StatusInformation();

@@ -69,8 +69,8 @@ namespace DataSync.Tests
         {
             using (StandIns servers = new StandIns())
             {
-                // A comment has no duplicate answer: the one on cycle a, which the central CoreView
-                // refuses, is refused too, and the comment on cycle b, which it holds, waits.
+                // The comment on cycle a, which the central CoreView refuses, is refused too, and
+                // the comment on cycle b, which it holds, waits.
                 servers.Write("local/cycles/a.xml", StandIns.CycleXml("P1", ""));
                 servers.Write("local/cycles/b.xml.sent", StandIns.CycleXml("P2", "S2"));
                 servers.Write("coreview/cycles/" + StandIns.CycleKey("P2", "S2") + ".xml", "held");

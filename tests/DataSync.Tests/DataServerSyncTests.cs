@@ -62,7 +62,6 @@ namespace DataSync.Tests
 
         private static string CycleWithCto(StandIns servers, string cadVersion)
         {
-            Directory.CreateDirectory("C:/Temp");
             servers.Write("cad/P1.cto", "v 0 0 0\nv 1 0 0\nv 0 1 0\nf 1//1 2//2 3//3\nDEV P1 0.12\nDEV P2 -0.05\n");
             return StandIns.CycleXml("P1", "S1", "<CtoFullPath>" + servers.PathOf("cad/P1.cto") + "</CtoFullPath><CadVersion>" + cadVersion + "</CadVersion>");
         }

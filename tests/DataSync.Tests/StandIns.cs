@@ -82,12 +82,13 @@ namespace DataSync.Tests
         }
 
         /// <summary>
-        /// Gives the central stand-in (its subfolder named) the cycle, binary and CTN of
-        /// PlaceOneOfEachKind already, as "held".
+        /// Gives the central stand-in (its subfolder named) the cycle, comment, binary and CTN of
+        /// PlaceOneOfEachKind already, as "held" (the comment as it was sent).
         /// </summary>
         public void HoldAtCentral(string central)
         {
             Write(central + "/cycles/" + CycleKey("P1", "S1") + ".xml", "held");
+            Write(central + "/comments/" + CycleKey("P1", "S1") + "/1.txt", "checked by QA");
             Write(central + "/binaries/" + CycleKey("P1", "S1") + "/report.pdf", "held");
             Write(central + "/ctns/M1@B.ctn", "held");
         }
@@ -97,7 +98,9 @@ namespace DataSync.Tests
             Assert.Equal("held", Read(central + "/cycles/" + CycleKey("P1", "S1") + ".xml"));
             Assert.Equal("held", Read(central + "/binaries/" + CycleKey("P1", "S1") + "/report.pdf"));
             Assert.Equal("held", Read(central + "/ctns/M1@B.ctn"));
+            Assert.Single(Directory.GetFiles(PathOf(central + "/comments/" + CycleKey("P1", "S1"))));
             Assert.True(Exists("local/cycles/c1.xml.sent"));
+            Assert.True(Exists("local/comments/c1/a.txt.sent"));
             Assert.True(Exists("local/binaries/c1/report.pdf.sent"));
             Assert.True(Exists("local/ctns/M1@B.ctn.sent"));
         }

@@ -244,10 +244,10 @@ namespace DataSyncHostService {
 				foreach (CommentWithCycle commentWithCycle in comments2Add) {
 					StatusInformation status;
 					// Comments go straight from the list to the central service with no separate
-					// local read, and no duplicate status is accepted, so a comment already
-					// present centrally stops the run.
+					// local read; a comment already present centrally (the duplicate-data detail)
+					// counts as inserted, and is marked sent.
 					status = centralClient.addComment(commentWithCycle.cycleInfo, commentWithCycle.comment);
-					if (status.errorStatus != 0) {
+					if (status.errorStatus != 0 && status.detailedErrorInformation != Resources.DuplicateData) {
 						logger.LogError(Resources.ErrorInsertingComment, null);
 						localClient.Close();
 						centralClient.Close();

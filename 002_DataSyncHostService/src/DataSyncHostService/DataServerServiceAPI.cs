@@ -49,12 +49,14 @@ namespace DataSyncHostService
                 cv = new DataSyncHostService.CoreViewService.CoreViewClient("basicLocal");
                 ds = new DataSyncHostService.DataServerService.DataServerWCFServiceClient("basicCentral");
 
-                // A null list means nothing to do and returns before logging a count. The clients
-                // are left open on this path, unlike processComments, which closes them first.
+                // A null list means nothing to do: both clients are closed and it returns before
+                // logging a count.
                 List<DataSyncHostService.CoreViewService.CtnInfo> ctns = cv.getCtnsNeededForMaster();
                 if (ctns == null)
                 {
                     logger.LogExit(prefix);
+                    cv.Close();
+                    ds.Close();
                     return;
                 }
 
@@ -147,6 +149,8 @@ namespace DataSyncHostService
                 if (binaries == null)
                 {
                     logger.LogExit(prefix);
+                    cv.Close();
+                    ds.Close();
                     return;
                 }
 
@@ -242,10 +246,10 @@ namespace DataSyncHostService
                 foreach (CommentWithCycle delta in comments)
                 {
                     DataServerService.CycleInfo c = ConvertCycleInfo(delta.cycleInfo);
-                    // Unlike the other methods, a comment failure has no duplicate exemption, so
-                    // any server error stops the batch.
+                    // A comment the server already holds (the item-exists detail) counts as
+                    // inserted; any other server error stops the batch.
                     DataServerService.StatusInformation status2 = ds.addComment(c, delta.comment);
-                    if (status2.errorStatus != (int)enumErrorStatus.NO_ERROR)
+                    if (status2.errorStatus != (int)enumErrorStatus.NO_ERROR && status2.detailedErrorInformation != DataSyncResources.Properties.Resources.ItemExists)
                     {
                         logger.LogError(DataSyncResources.Properties.Resources.ErrorInsertingComment);
                         cv.Close();
@@ -483,10 +487,9 @@ namespace DataSyncHostService
                                 return;
                             }
 
-                            // Debug copies go to C:\Temp, and StreamWriter throws if that folder
-                            // is missing, which aborts the rest of this method. A millisecond
-                            // suffix (0–999) can collide and overwrite an earlier file.
-                            StreamWriter sww = new StreamWriter("C:\\Temp\\" + cycle.PartID + "-" + DateTime.Now.Millisecond + ".obj");
+                            // Debug copies go to the machine's temp folder. A millisecond suffix
+                            // (0–999) can collide and overwrite an earlier file.
+                            StreamWriter sww = new StreamWriter(Path.Combine(Path.GetTempPath(), cycle.PartID + "-" + DateTime.Now.Millisecond + ".obj"));
                             sww.Write(data);
                             sww.Close();
 
@@ -514,7 +517,7 @@ namespace DataSyncHostService
                             logger.LogInfo("Generating CTN Metadata.");
                             string metaData = new MetadataGenerator().gnenerateOBJMetadata(cadData);
 
-                            StreamWriter tmp = new StreamWriter("C:\\Temp\\" + cycle.PartID.ToUpper() + "-OBJ-METADATA-" + DateTime.Now.Millisecond + ".json");
+                            StreamWriter tmp = new StreamWriter(Path.Combine(Path.GetTempPath(), cycle.PartID.ToUpper() + "-OBJ-METADATA-" + DateTime.Now.Millisecond + ".json"));
                             tmp.Write(metaData);
                             tmp.Close();
 
@@ -549,7 +552,7 @@ namespace DataSyncHostService
                         if (devData.Trim().Length > 0)
                         {
                             logger.LogInfo("CTO deviations found.");
-                            StreamWriter tmp = new StreamWriter("C:\\Temp\\CTO-DEVIATIONS-[" + cycle.PartID.ToUpper() + "] " + DateTime.Now.Millisecond + ".json");
+                            StreamWriter tmp = new StreamWriter(Path.Combine(Path.GetTempPath(), "CTO-DEVIATIONS-[" + cycle.PartID.ToUpper() + "] " + DateTime.Now.Millisecond + ".json"));
                             tmp.Write(devData);
                             tmp.Close();
 
@@ -608,10 +611,10 @@ namespace DataSyncHostService
 
             try
             {
-                // The reader is never disposed, so the file handle stays open until finalization.
                 TextReader tr = new StreamReader(ctoPath);
                 logger.LogInfo("Reading CTO file:  " + ctoPath);
                 tr.ReadToEnd();
+                tr.Close();
                 logger.LogInfo("Successful reading CTO file:  " + ctoPath);
 
                 string message = "Test Message for file.";
@@ -654,6 +657,8 @@ namespace DataSyncHostService
                 if (cycles == null)
                 {
                     logger.LogExit(prefix);
+                    cv.Close();
+                    ds.Close();
                     return;
                 }
 

@@ -259,8 +259,8 @@ namespace DataSyncHostService
 
         /// <summary>
         /// Detects the central server kind by which proxy can be constructed from the
-        /// "basicCentral" endpoint configuration. Only the constructors run; the server is not
-        /// contacted.
+        /// "basicCentral" endpoint configuration. The proxies are only constructed and closed;
+        /// the server is not contacted.
         /// </summary>
         bool isCoreView()
         {
@@ -271,12 +271,14 @@ namespace DataSyncHostService
                 try
                 {
                     CoreViewClient cvClient = new CoreViewClient("basicCentral");
+                    cvClient.Close();
                 }
                 catch (Exception)
                 {
                     try
                     {
                         DataServerWCFServiceClient dsClient = new DataServerWCFServiceClient("basicCentral");
+                        dsClient.Close();
                     }
                     catch (Exception)
                     {
