@@ -64,12 +64,12 @@ namespace StandInServers
                 return Store.Error(DS.DataServerFaultStatus.ItemNotFound, "No cycle " + cycleKey);
             }
             string comments = Path.Combine(this.folder, "comments", cycleKey);
-            if (Directory.Exists(comments) && Directory.GetFiles(comments).Any(file => File.ReadAllText(file) == comment))
+            string[] held = Directory.Exists(comments) ? Directory.GetFiles(comments) : new string[0];
+            if (held.Any(file => File.ReadAllText(file) == comment))
             {
                 return Store.Error(DS.DataServerFaultStatus.ItemExists, this.duplicateItem);
             }
-            int number = Directory.Exists(comments) ? Directory.GetFiles(comments).Length + 1 : 1;
-            Store.Write(Path.Combine(comments, number + ".txt"), System.Text.Encoding.UTF8.GetBytes(comment));
+            Store.Write(Path.Combine(comments, (held.Length + 1) + ".txt"), System.Text.Encoding.UTF8.GetBytes(comment));
             return new CV.StatusInformation();
         }
 
