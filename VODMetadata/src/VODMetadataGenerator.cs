@@ -80,7 +80,7 @@ namespace VODMetadata
             return String.Join(String.Empty, jsonContent);
         }      
 
-        public string gnenerateOBJMetadata(List<string> objData)
+        public string generateOBJMetadata(List<string> objData)
         {
             try
             {
@@ -111,7 +111,7 @@ namespace VODMetadata
                             var firstIndex = line.IndexOf("//", 0, StringComparison.Ordinal);
                             // Face lines must have a space after "f" and "//" separators; the text
                             // from column 2 up to the first "//" is a 1-based index.
-                            var firstIdx = Convert.ToInt32((line.Substring(2, firstIndex - 2)));
+                            var firstIdx = Convert.ToInt32(line.Substring(2, firstIndex - 2));
                             // OBJ indices are 1-based, hence the -1. count numbers every face
                             // corner in order, so triangle k gets positions 3k, 3k+1 and 3k+2.
                             VertexLocations[firstIdx - 1].Locations.Add(count++);
@@ -121,12 +121,12 @@ namespace VODMetadata
                             var secondIndex = line.IndexOf("//", firstIndex + 2, StringComparison.Ordinal);
                             var length0 = line.IndexOf(" ", secondIndex + 2, StringComparison.Ordinal) - (secondIndex + 2);
                             var secondStart = line.IndexOf(" ", firstIndex + 2, StringComparison.Ordinal) + 1;
-                            var secondIdx = Convert.ToInt32((line.Substring(secondStart, secondIndex - secondStart)));
+                            var secondIdx = Convert.ToInt32(line.Substring(secondStart, secondIndex - secondStart));
                             VertexLocations[secondIdx - 1].Locations.Add(count++);
 
                             var thirdIndex = line.IndexOf("//", secondIndex + 2 + length0, StringComparison.Ordinal);
                             var length = thirdIndex - (secondIndex + 3 + length0);
-                            var thirdIdx = Convert.ToInt32((line.Substring(secondIndex + 3 + length0, length)));
+                            var thirdIdx = Convert.ToInt32(line.Substring(secondIndex + 3 + length0, length));
                             VertexLocations[thirdIdx - 1].Locations.Add(count++);
 
                             break;

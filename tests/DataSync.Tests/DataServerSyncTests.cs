@@ -85,7 +85,7 @@ namespace DataSync.Tests
                 OnePass();
 
                 string obj = "v 0 0 0\nv 1 0 0\nv 0 1 0\nf 1//1 2//2 3//3";
-                string metadata = new MetadataGenerator().gnenerateOBJMetadata(obj.Split('\n').ToList());
+                string metadata = new MetadataGenerator().generateOBJMetadata(obj.Split('\n').ToList());
                 Assert.Equal(obj, servers.Read("dataserver/ctns/P1@A.ctn"));
                 Assert.Equal(metadata, servers.Read("dataserver/theoretical/P1/A/P1-METADATA.JSON"));
                 Assert.Equal(metadata, ZipEntryText(File.ReadAllBytes(servers.PathOf("dataserver/theoretical/P1/A/P1-METADATA.ZIP")), "P1-METADATA.JSON"));

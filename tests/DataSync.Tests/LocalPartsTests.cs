@@ -29,7 +29,7 @@ namespace DataSync.Tests
                 "f 1//1 2//1 3//1", "", "f 3//1 2//1 1//1"
             };
 
-            string json = new MetadataGenerator().gnenerateOBJMetadata(obj);
+            string json = new MetadataGenerator().generateOBJMetadata(obj);
 
             Assert.Equal("{\"vertexLocations\":["
                 + "{\"i\":\"1\",\"b\":[{\"p\":\"0\"},{\"p\":\"5\"}]},"

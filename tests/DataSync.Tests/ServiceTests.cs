@@ -32,7 +32,7 @@ namespace DataSync.Tests
         private static void Stop()
         {
             typeof(MainService).GetMethod("OnStop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(service, null);
-            Thread worker = (Thread)Field(typeof(DataSyncUtilities.DataSync), Field(typeof(MainService), service, "dataSyncWatcher"), "fileProcessorThread");
+            Thread worker = (Thread)Field(typeof(DataSyncUtilities.DataSync), Field(typeof(MainService), service, "dataSyncWorker"), "fileProcessorThread");
             AppDomain.CurrentDomain.SetData("workerEnded", worker.Join(10000));
         }
 

@@ -4,8 +4,8 @@ namespace DataSyncCommon
     {
         public const string pollingIntervalInSeconds = "PollingIntervalInSeconds";
         /// <summary>
-        /// Compared against the PollingIntervalInSeconds setting; 900 seconds is 15 minutes.
+        /// The PollingIntervalInSeconds value used when the setting is not an integer; 900 seconds is 15 minutes.
         /// </summary>
-        public const int mimimumPollingIntervalInSeconds = 900;
+        public const int minimumPollingIntervalInSeconds = 900;
     }
 }

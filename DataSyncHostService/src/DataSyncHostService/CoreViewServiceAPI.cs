@@ -242,11 +242,10 @@ namespace DataSyncHostService {
 				// At this point, we know that we need to insert comments
 				logger.LogInfo("Number of Comment(s) to process:  " + comments2Add.Count);
 				foreach (CommentWithCycle commentWithCycle in comments2Add) {
-					StatusInformation status;
 					// Comments go straight from the list to the central service with no separate
 					// local read; a comment already present centrally (the duplicate-data detail)
 					// counts as inserted, and is marked sent.
-					status = centralClient.addComment(commentWithCycle.cycleInfo, commentWithCycle.comment);
+					StatusInformation status = centralClient.addComment(commentWithCycle.cycleInfo, commentWithCycle.comment);
 					if (status.errorStatus != 0 && status.detailedErrorInformation != Resources.DuplicateData) {
 						logger.LogError(Resources.ErrorInsertingComment, null);
 						localClient.Close();
@@ -258,7 +257,7 @@ namespace DataSyncHostService {
 					               " for date/time " + commentWithCycle.cycleInfo.Start + " comment: " +
 					               commentWithCycle.comment);
 
-					// Marked sent only after addComment returned zero status.
+					// Marked sent only after addComment succeeded or found the comment already there.
 					localClient.setCommentSentToMaster(commentWithCycle);
 					Thread.Sleep(10);		// compensate for deadlock issue
 				}

@@ -243,12 +243,12 @@ namespace DataSyncHostService
 
                 logger.LogInfo("Number of Comment(s) to process:  " + comments.Count);
 
-                foreach (CommentWithCycle delta in comments)
+                foreach (CommentWithCycle commentWithCycle in comments)
                 {
-                    DataServerService.CycleInfo c = ConvertCycleInfo(delta.cycleInfo);
+                    DataServerService.CycleInfo c = ConvertCycleInfo(commentWithCycle.cycleInfo);
                     // A comment the server already holds (the item-exists detail) counts as
                     // inserted; any other server error stops the batch.
-                    DataServerService.StatusInformation status2 = ds.addComment(c, delta.comment);
+                    DataServerService.StatusInformation status2 = ds.addComment(c, commentWithCycle.comment);
                     if (status2.errorStatus != (int)enumErrorStatus.NO_ERROR && status2.detailedErrorInformation != DataSyncResources.Properties.Resources.ItemExists)
                     {
                         logger.LogError(DataSyncResources.Properties.Resources.ErrorInsertingComment);
@@ -258,9 +258,9 @@ namespace DataSyncHostService
                         return;
                     }
 
-                    logger.LogInfo("Inserting comment for serial number " + delta.cycleInfo.SerialNumber +
-                        " for date/time " + delta.cycleInfo.Start + " comment: " + delta.comment);
-                    cv.setCommentSentToMaster(delta); // before we sleep
+                    logger.LogInfo("Inserting comment for serial number " + commentWithCycle.cycleInfo.SerialNumber +
+                        " for date/time " + commentWithCycle.cycleInfo.Start + " comment: " + commentWithCycle.comment);
+                    cv.setCommentSentToMaster(commentWithCycle); // before we sleep
                     System.Threading.Thread.Sleep(10);
                 }
                 cv.Close();
@@ -480,7 +480,7 @@ namespace DataSyncHostService
                             // The limit is 200 MiB, which is 209715200 = 200 × 1048576 bytes. The
                             // limit counts ASCII bytes, one per character; non-ASCII characters
                             // become '?'.
-                            if (bytes.Length > 209715200f)
+                            if (bytes.Length > 209715200)
                             {
                                 logger.LogError("[ERROR] CAD too big to display in web. Not storing in DataServer.");
                                 logger.LogExit(prefix);
@@ -498,7 +498,7 @@ namespace DataSyncHostService
                             string filename = "WLS-" + cycle.PartID + " (" + (bytes.Length / 1048576.0) + "mb)";
                             logger.LogInfo("CTN filename: " + filename);
 
-                            logger.LogInfo("Sending CTN data to DataServer: " + (cycle.PartID).ToUpper());
+                            logger.LogInfo("Sending CTN data to DataServer: " + cycle.PartID.ToUpper());
 
                             DataServerService.StatusInformation status1 = centralDataServer.sendCtn(bytes, cycle.PartID, cadVersion);
 
@@ -515,7 +515,7 @@ namespace DataSyncHostService
                             }
 
                             logger.LogInfo("Generating CTN Metadata.");
-                            string metaData = new MetadataGenerator().gnenerateOBJMetadata(cadData);
+                            string metaData = new MetadataGenerator().generateOBJMetadata(cadData);
 
                             StreamWriter tmp = new StreamWriter(Path.Combine(Path.GetTempPath(), cycle.PartID.ToUpper() + "-OBJ-METADATA-" + DateTime.Now.Millisecond + ".json"));
                             tmp.Write(metaData);

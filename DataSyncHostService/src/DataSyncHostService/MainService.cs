@@ -24,7 +24,7 @@ namespace DataSyncHostService
     public class MainService : ServiceBase, IDataSyncService
     {
         ServiceHost serviceHost = null;
-        HostService.DataSyncWorker dataSyncWatcher;
+        HostService.DataSyncWorker dataSyncWorker;
         protected readonly DataSyncLogger logger;
         readonly DataSyncFileSettings dataSyncSettings;
         string settingsFileName;
@@ -74,7 +74,7 @@ namespace DataSyncHostService
                     dataSyncSettings.Enabled = global::DataSyncHostService.Properties.Settings.Default.Enabled;
                     // 900 is returned only when the configured value is not an integer; a valid
                     // value below 900 is passed through unchanged.
-                    dataSyncSettings.PollingIntervalInSeconds = this.getSettingsValue("PollingIntervalInSeconds", 900);
+                    dataSyncSettings.PollingIntervalInSeconds = this.getSettingsValue(DSConstants.pollingIntervalInSeconds, DSConstants.minimumPollingIntervalInSeconds);
                     saveSettingsFile();
                 }
                 else
@@ -174,7 +174,7 @@ namespace DataSyncHostService
                 // Closes a host left from an earlier start before a new one replaces it.
                 if (serviceHost != null)
                 {
-                    logger.LogInfo(string.Format(LogStrings.DataSyncClosingExistingService));
+                    logger.LogInfo(LogStrings.DataSyncClosingExistingService);
                     serviceHost.Close();
                 }
 
@@ -182,7 +182,7 @@ namespace DataSyncHostService
                 // polling interval.
                 loadSettingsFile();
 
-                dataSyncWatcher = new HostService.DataSyncWorker();
+                dataSyncWorker = new HostService.DataSyncWorker();
                 // Throws when neither client can be built, which aborts startup through the catch
                 // below.
                 bool isCV = isCoreView();
@@ -190,21 +190,21 @@ namespace DataSyncHostService
                 DataSyncSettings dataSyncServiceSettings = new DataSyncSettings()
                 {
                     Enabled = dataSyncSettings.Enabled,
-                    ThreadWorkerFunction = new ThreadStart(dataSyncWatcher.RunService),
+                    ThreadWorkerFunction = new ThreadStart(dataSyncWorker.RunService),
                     TimerIntervalInSeconds = dataSyncSettings.PollingIntervalInSeconds,
                     CentralCoreView = isCV
                 };
 
                 logger.LogInfo(LogStrings.DataSyncInitialize);
-                dataSyncWatcher.Initialize(dataSyncServiceSettings);
+                dataSyncWorker.Initialize(dataSyncServiceSettings);
                 logger.LogInfo(LogStrings.DataSyncInitializationComplete);
 
                 logger.LogInfo(LogStrings.DataSyncCreatingServiceHost);
 
                 // The WCF service wraps this instance, so the endpoint's calls reach synchronize
                 // and getServiceAvailability here.
-                DataSyncService vapDataSyncService = new DataSyncService(this);
-                serviceHost = new ServiceHost(vapDataSyncService);
+                DataSyncService dataSyncService = new DataSyncService(this);
+                serviceHost = new ServiceHost(dataSyncService);
 
                 logger.LogInfo(LogStrings.DataSyncServiceRunning);
                 // Opened last, so remote calls cannot arrive before the worker has been
@@ -236,9 +236,9 @@ namespace DataSyncHostService
                 logger.LogInfo("Closing the DataSync service.");
                 // Throws NullReferenceException if OnStart failed before creating the worker; the
                 // catch below logs it, and the host is then not closed.
-                dataSyncWatcher.Close();
+                dataSyncWorker.Close();
 
-                logger.LogInfo(string.Format(LogStrings.DataSyncClosingService));
+                logger.LogInfo(LogStrings.DataSyncClosingService);
                 if (serviceHost != null)
                 {
                     serviceHost.Close();
@@ -309,7 +309,7 @@ namespace DataSyncHostService
             try
             {
                 logger.LogEnter(methodName);
-                dataSyncWatcher.synchronize();
+                dataSyncWorker.synchronize();
                 logger.LogExit(methodName);
             }
             catch (Exception)

@@ -19,9 +19,8 @@ namespace HostService
 
         public DataSyncWorker()
         {
-            // Despite the name, this field holds milliseconds, because it is passed straight to
-            // Thread.Sleep. The default is one second until Initialize runs.
-            timerIntervalInSeconds = 1000;
+            // Passed straight to Thread.Sleep. The default is one second until Initialize runs.
+            timerIntervalInMilliseconds = 1000;
         }
 
         // PUBLIC FUNCTIONS
@@ -38,7 +37,7 @@ namespace HostService
 
                 // This converts seconds to milliseconds, e.g. 30 becomes 30000. Values above about
                 // 2147483 seconds overflow int.
-                timerIntervalInSeconds = settings.TimerIntervalInSeconds * 1000;
+                timerIntervalInMilliseconds = settings.TimerIntervalInSeconds * 1000;
 
                 base.Initialize(settings);
 
@@ -71,7 +70,7 @@ namespace HostService
                     }
 
                     // The loop sleeps even when disabled, so Enabled is polled once per interval.
-                    Thread.Sleep(timerIntervalInSeconds);
+                    Thread.Sleep(timerIntervalInMilliseconds);
                 }
 
                 logger.LogExit(prefix);
@@ -115,7 +114,7 @@ namespace HostService
             try
             {
                 logger.LogEnter(prefix);
-                logger.LogInfo(string.Format("Data Sync: " + DateTime.Now));
+                logger.LogInfo("Data Sync: " + DateTime.Now);
 
                 // A new API object is made each pass, so no client or state carries over between
                 // passes.
@@ -141,6 +140,6 @@ namespace HostService
 
         // PRIVATE MEMBERS
 
-        private int timerIntervalInSeconds;
+        private int timerIntervalInMilliseconds;
     }
 }
