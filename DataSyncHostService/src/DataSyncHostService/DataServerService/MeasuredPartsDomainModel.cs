@@ -65,8 +65,6 @@ namespace DataSyncHostService.DataServerService {
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NAMEField;
 
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -311,29 +309,10 @@ namespace DataSyncHostService.DataServerService {
             }
         }
 
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler original;
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                do {
-                    original = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combined, original);
-                } while ((object.ReferenceEquals(current, original) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler original;
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                do {
-                    original = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combined, original);
-                } while ((object.ReferenceEquals(current, original) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler changedEvent = this.propertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler changedEvent = this.PropertyChanged;
             if ((changedEvent != null)) {
                 changedEvent(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -372,8 +351,6 @@ namespace DataSyncHostService.DataServerService {
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private VECTOR3_VALUE VECTOR3_VALUEField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -489,29 +466,10 @@ namespace DataSyncHostService.DataServerService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler original;
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                do {
-                    original = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combined, original);
-                } while ((object.ReferenceEquals(current, original) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler original;
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                do {
-                    original = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combined, original);
-                } while ((object.ReferenceEquals(current, original) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler changedEvent = this.propertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler changedEvent = this.PropertyChanged;
             if ((changedEvent != null)) {
                 changedEvent(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -553,8 +511,6 @@ namespace DataSyncHostService.DataServerService {
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private string SHIFT_ZField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -683,29 +639,10 @@ namespace DataSyncHostService.DataServerService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler original;
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                do {
-                    original = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combined, original);
-                } while ((object.ReferenceEquals(current, original) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler original;
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                do {
-                    original = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combined, original);
-                } while ((object.ReferenceEquals(current, original) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler changedEvent = this.propertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler changedEvent = this.PropertyChanged;
             if ((changedEvent != null)) {
                 changedEvent(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -765,8 +702,6 @@ namespace DataSyncHostService.DataServerService {
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<decimal> THEORETICAL_ZField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -973,29 +908,10 @@ namespace DataSyncHostService.DataServerService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler original;
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                do {
-                    original = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combined, original);
-                } while ((object.ReferenceEquals(current, original) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler original;
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedField;
-                do {
-                    original = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, combined, original);
-                } while ((object.ReferenceEquals(current, original) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler changedEvent = this.propertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler changedEvent = this.PropertyChanged;
             if ((changedEvent != null)) {
                 changedEvent(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

@@ -36,8 +36,6 @@ namespace DataSyncHostService.DataServerService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private DataSyncHostService.DataServerService.PulseTolerance warningToleranceField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -152,31 +150,10 @@ namespace DataSyncHostService.DataServerService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -197,8 +174,6 @@ namespace DataSyncHostService.DataServerService {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private double LowValueField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -236,31 +211,10 @@ namespace DataSyncHostService.DataServerService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -287,8 +241,6 @@ namespace DataSyncHostService.DataServerService {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int sensorStateField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -352,31 +304,10 @@ namespace DataSyncHostService.DataServerService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -412,8 +343,6 @@ namespace DataSyncHostService.DataServerService {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.DateTime TimeStampField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -516,31 +445,10 @@ namespace DataSyncHostService.DataServerService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -561,8 +469,6 @@ namespace DataSyncHostService.DataServerService {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private DataSyncHostService.DataServerService.MMSPulseEvent[] pulseEventsField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -600,31 +506,10 @@ namespace DataSyncHostService.DataServerService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -645,8 +530,6 @@ namespace DataSyncHostService.DataServerService {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int sensorStateField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -684,31 +567,10 @@ namespace DataSyncHostService.DataServerService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -735,8 +597,6 @@ namespace DataSyncHostService.DataServerService {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Guid UIDField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -800,31 +660,10 @@ namespace DataSyncHostService.DataServerService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -848,8 +687,6 @@ namespace DataSyncHostService.DataServerService {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Guid machineGuidField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -900,31 +737,10 @@ namespace DataSyncHostService.DataServerService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler2;
-                do {
-                    propertyChangedHandler2 = propertyChangedHandler;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChangedHandler2, value)));
-                    propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, propertyChangedHandler3, propertyChangedHandler2);
-                }
-                while ((object.ReferenceEquals(propertyChangedHandler, propertyChangedHandler2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
